@@ -333,16 +333,5 @@ namespace NordaVo
         }
 
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            // components holds the designer-created components. It is null when the designer added
-            // none.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -38,6 +38,7 @@ namespace NordaVo
             this.label1 = new System.Windows.Forms.Label();
             this.gbTransferControl = new System.Windows.Forms.GroupBox();
             this.btnTransferReset = new System.Windows.Forms.Button();
+            this.btnLoopBack = new System.Windows.Forms.Button();
             this.btnWriteMultiByte = new System.Windows.Forms.Button();
             this.tbWriteMultiByte = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -234,6 +235,7 @@ namespace NordaVo
             // 
             // gbTransferControl
             // 
+            this.gbTransferControl.Controls.Add(this.btnLoopBack);
             this.gbTransferControl.Controls.Add(this.btnTransferReset);
             this.gbTransferControl.Controls.Add(this.btnWriteMultiByte);
             this.gbTransferControl.Controls.Add(this.tbWriteMultiByte);
@@ -261,6 +263,16 @@ namespace NordaVo
             this.btnTransferReset.Text = "Rst";
             this.btnTransferReset.UseVisualStyleBackColor = true;
             this.btnTransferReset.Click += new System.EventHandler(this.btnTransferReset_Click);
+            // 
+            // btnLoopBack
+            // 
+            this.btnLoopBack.Location = new System.Drawing.Point(227, 43);
+            this.btnLoopBack.Name = "btnLoopBack";
+            this.btnLoopBack.Size = new System.Drawing.Size(75, 23);
+            this.btnLoopBack.TabIndex = 14;
+            this.btnLoopBack.Text = "LoopBack";
+            this.btnLoopBack.UseVisualStyleBackColor = true;
+            this.btnLoopBack.Click += new System.EventHandler(this.btnLoopBack_Click);
             // 
             // btnWriteMultiByte
             // 
@@ -1856,5 +1868,149 @@ namespace NordaVo
         }
 
         #endregion
+
+        private System.Windows.Forms.ComboBox cmbDevList;
+        private System.Windows.Forms.Label lblDeviceConnected;
+        private System.Windows.Forms.Button btnCloseDevice;
+        private System.Windows.Forms.Button btnOpenDevice;
+        private System.IO.Ports.SerialPort FT220xSerialPort;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.GroupBox gbTransferControl;
+        private System.Windows.Forms.Button btnTransferReset;
+        private System.Windows.Forms.Button btnLoopBack;
+        private System.Windows.Forms.Button btnWriteMultiByte;
+        private System.Windows.Forms.TextBox tbWriteMultiByte;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox tbDataBytes;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Button btnWriteByte;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox tbNumBytes;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox tbAddress;
+        private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.Button btnOk;
+        private System.Windows.Forms.Label lLabelSwitch2;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.GroupBox gbTriggerOut;
+        private System.Windows.Forms.Label lLabelSwitch1;
+        private System.Windows.Forms.Button btnResetTriggerOut;
+        private System.Windows.Forms.GroupBox gpLEDControls;
+        private System.Windows.Forms.Button btnCountDown;
+        private System.Windows.Forms.Button btnCountUp;
+        private System.Windows.Forms.Button btnShiftRight;
+        private System.Windows.Forms.Button btnShiftLeft;
+        private System.Windows.Forms.Label lblLEDControl8;
+        private System.Windows.Forms.Button btnLEDControl8;
+        private System.Windows.Forms.Label lblLEDControl7;
+        private System.Windows.Forms.Button btnLEDControl7;
+        private System.Windows.Forms.Label lblLEDControl6;
+        private System.Windows.Forms.Button btnLEDControl6;
+        private System.Windows.Forms.Label lblLEDControl5;
+        private System.Windows.Forms.Label lblLEDControl4;
+        private System.Windows.Forms.Button btnLEDControl5;
+        private System.Windows.Forms.Button btnLEDControl4;
+        private System.Windows.Forms.Label lblLEDControl3;
+        private System.Windows.Forms.Button btnLEDControl3;
+        private System.Windows.Forms.Label lblLEDControl2;
+        private System.Windows.Forms.Button btnLEDControl2;
+        private System.Windows.Forms.Label lblLEDControl1;
+        private System.Windows.Forms.Button btnLEDControl1;
+        private System.Windows.Forms.GroupBox gbRGBLED;
+        private System.Windows.Forms.Button btnRGBLEDRoll;
+        private System.Windows.Forms.Button btnRGBLEDBlink;
+        private System.Windows.Forms.Label lblRGBLEDReset;
+        private System.Windows.Forms.Button btnRGBLEDReset;
+        private System.Windows.Forms.Label lblRGBLEDGreen;
+        private System.Windows.Forms.Button btnRGBLEDGreen;
+        private System.Windows.Forms.Label lblRGBLEDBlue;
+        private System.Windows.Forms.Button btnRGBLEDBlue;
+        private System.Windows.Forms.Label lblRGBLEDRed;
+        private System.Windows.Forms.Button btnRGBLEDRed;
+        private System.Windows.Forms.GroupBox gpLEDDisplay;
+        private System.Windows.Forms.Button btnDisplayStop;
+        private System.Windows.Forms.Button btnDisplayShiftBlink;
+        private System.Windows.Forms.Button btnDisplayShiftRight;
+        private System.Windows.Forms.Button btnDisplayShiftLeft;
+        private System.Windows.Forms.Button btnLEDDisplay_3;
+        private System.Windows.Forms.ComboBox cmbLEDDisplay_3;
+        private System.Windows.Forms.Button btnLEDDisplay_2;
+        private System.Windows.Forms.ComboBox cmbLEDDisplay_2;
+        private System.Windows.Forms.Button btnLEDDisplay_1;
+        private System.Windows.Forms.ComboBox cmbLEDDisplay_1;
+        private System.Windows.Forms.GroupBox grpBxGPIOControls;
+        private System.Windows.Forms.Button btnGPIOXIO8_8;
+        private System.Windows.Forms.Button btnGPIOXIO8_7;
+        private System.Windows.Forms.Button btnGPIOXIO8_6;
+        private System.Windows.Forms.Button btnGPIOXIO8_5;
+        private System.Windows.Forms.Button btnGPIOXIO8_4;
+        private System.Windows.Forms.Button btnGPIOXIO8_3;
+        private System.Windows.Forms.Button btnGPIOXIO8_2;
+        private System.Windows.Forms.Button btnGPIOXIO8_1;
+        private System.Windows.Forms.Button btnGPIOXIO7_8;
+        private System.Windows.Forms.Button btnGPIOXIO7_7;
+        private System.Windows.Forms.Button btnGPIOXIO7_6;
+        private System.Windows.Forms.Button btnGPIOXIO7_5;
+        private System.Windows.Forms.Button btnGPIOXIO7_4;
+        private System.Windows.Forms.Button btnGPIOXIO7_3;
+        private System.Windows.Forms.Button btnGPIOXIO7_2;
+        private System.Windows.Forms.Button btnGPIOXIO7_1;
+        private System.Windows.Forms.Button btnGPIOXIO6_8;
+        private System.Windows.Forms.Button btnGPIOXIO6_7;
+        private System.Windows.Forms.Button btnGPIOXIO6_6;
+        private System.Windows.Forms.Button btnGPIOXIO6_5;
+        private System.Windows.Forms.Button btnGPIOXIO6_4;
+        private System.Windows.Forms.Button btnGPIOXIO6_3;
+        private System.Windows.Forms.Button btnGPIOXIO6_2;
+        private System.Windows.Forms.Button btnGPIOXIO6_1;
+        private System.Windows.Forms.Button btnGPIOXIO5_8;
+        private System.Windows.Forms.Button btnGPIOXIO5_7;
+        private System.Windows.Forms.Button btnGPIOXIO5_6;
+        private System.Windows.Forms.Button btnGPIOXIO5_5;
+        private System.Windows.Forms.Button btnGPIOXIO5_4;
+        private System.Windows.Forms.Button btnGPIOXIO5_3;
+        private System.Windows.Forms.Button btnGPIOXIO5_2;
+        private System.Windows.Forms.Button btnGPIOXIO5_1;
+        private System.Windows.Forms.RadioButton rbGPIOSingleLoop;
+        private System.Windows.Forms.RadioButton rbGPIOInfiniteLoop;
+        private System.Windows.Forms.Button btnGPIOReadAll;
+        private System.Windows.Forms.Button btnGPIOXIO4_8;
+        private System.Windows.Forms.Button btnGPIOXIO4_6;
+        private System.Windows.Forms.Button btnGPIOXIO4_5;
+        private System.Windows.Forms.Button btnGPIOXIO4_4;
+        private System.Windows.Forms.Button btnGPIOXIO4_3;
+        private System.Windows.Forms.Button btnGPIOXIO4_2;
+        private System.Windows.Forms.Button btnGPIOXIO4_1;
+        private System.Windows.Forms.Button btnGPIOXIO3_8;
+        private System.Windows.Forms.Button btnGPIOXIO3_7;
+        private System.Windows.Forms.Button btnGPIOXIO4_7;
+        private System.Windows.Forms.Button btnGPIOXIO3_6;
+        private System.Windows.Forms.Button btnGPIOXIO3_5;
+        private System.Windows.Forms.Button btnGPIOXIO3_4;
+        private System.Windows.Forms.Button btnGPIOXIO3_3;
+        private System.Windows.Forms.Button btnGPIOXIO3_2;
+        private System.Windows.Forms.Button btnGPIOXIO3_1;
+        private System.Windows.Forms.Button btnGPIOXIO2_8;
+        private System.Windows.Forms.Button btnGPIOXIO2_6;
+        private System.Windows.Forms.Button btnGPIOXIO2_5;
+        private System.Windows.Forms.Button btnGPIOXIO2_4;
+        private System.Windows.Forms.Button btnGPIOXIO2_3;
+        private System.Windows.Forms.Button btnGPIOXIO2_2;
+        private System.Windows.Forms.Button btnGPIOXIO2_1;
+        private System.Windows.Forms.Button btnGPIOXIO1_8;
+        private System.Windows.Forms.Button btnGPIOXIO1_7;
+        private System.Windows.Forms.Button btnGPIOXIO2_7;
+        private System.Windows.Forms.Button btnGPIOXIO1_6;
+        private System.Windows.Forms.Button btnGPIOXIO1_5;
+        private System.Windows.Forms.Button btnGPIOXIO1_4;
+        private System.Windows.Forms.Button btnGPIOXIO1_3;
+        private System.Windows.Forms.Button btnGPIOXIO1_2;
+        private System.Windows.Forms.Button btnGPIOXIO1_1;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Timer timerDevice;
+        private System.Windows.Forms.Label lblGPIOLegendLo;
+        private System.Windows.Forms.Button btnGPIOLegendLo;
+        private System.Windows.Forms.Label lblGPIOLegendUp;
+        private System.Windows.Forms.Button btnGPIOLegendUp;
     }
 }

@@ -8,6 +8,15 @@ namespace NordaVo
 {
     public partial class NordaVo : Form
     {
+        // The eight GPIO groups as last read from the board; only the low byte of each is drawn.
+        Int32 gpioXIO1, gpioXIO2, gpioXIO3, gpioXIO4, gpioXIO5, gpioXIO6, gpioXIO7, gpioXIO8;
+        bool gpioInfiniteLoopFlag, gpioSingleLoopFlag, gpioInfiniteLoopEnabled;
+
+        public NordaVo()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// The argument must be a boxed byte, since the (byte) cast only unboxes an exact byte. It
         /// takes Object so it can match a single-object delegate signature.
@@ -15,6 +24,36 @@ namespace NordaVo
         void multiByteSend(Object data)
         {
             GARVENEX_AH_SendByte(0x02, (byte)data);
+        }
+
+        private void btnWriteByte_Click(object sender, EventArgs e)
+        {
+            byte data, address;
+            if (!byte.TryParse(tbNumBytes.Text, out data) || !byte.TryParse(tbAddress.Text, out address))
+            {
+                MessageBox.Show("Send Byte and Address must each be a number from 0 to 255.", "NordaVo");
+                return;
+            }
+            GARVENEX_AH_SendByte(address, data);
+        }
+
+        private void btnWriteMultiByte_Click(object sender, EventArgs e)
+        {
+            // Every field is checked before the first byte goes out, so a bad field sends nothing.
+            string[] fields = tbWriteMultiByte.Text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            byte[] bytes = new byte[fields.Length];
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!byte.TryParse(fields[i], out bytes[i]))
+                {
+                    MessageBox.Show("Each multiple byte must be a number from 0 to 255.", "NordaVo");
+                    return;
+                }
+            }
+            foreach (byte data in bytes)
+            {
+                multiByteSend(data);
+            }
         }
         private void btnLoopBack_Click(object sender, EventArgs e)
         {
