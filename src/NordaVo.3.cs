@@ -92,7 +92,7 @@ namespace NordaVo
                 btnGPIOXIO8_1.BackColor = Color.DodgerBlue;
             }
             // Invoke runs the text update on the thread that owns the form's handle and blocks
-            // until it has run. The colours above are set directly on the calling thread.
+            // until it has run. DisplayBlockOut calls this method on that thread, colours and all.
             this.Invoke(new MethodInvoker(delegate
             {
                 btnGPIOXIO8_1.Text = test;
@@ -247,7 +247,7 @@ namespace NordaVo
         private void rbGPIOInfiniteLoop_CheckedChanged(object sender, EventArgs e)
         {
             // Changing mode clears the running flag, so the next Read All click is taken as a
-            // start. The timer's own Enabled state is left as it is.
+            // start. Switching to single mode also stops a running timer.
             gpioInfiniteLoopFlag = true;
             gpioSingleLoopFlag = false;
             gpioInfiniteLoopEnabled = false;
@@ -258,6 +258,8 @@ namespace NordaVo
             gpioInfiniteLoopFlag = false;
             gpioSingleLoopFlag = true;
             gpioInfiniteLoopEnabled = false;
+            timerDevice.Enabled = false;
+            btnGPIOReadAll.Text = "Start";
         }
 
         private void btnGPIOReadAll_Click(object sender, EventArgs e)

@@ -876,6 +876,7 @@ namespace NordaVo
             "d",
             "E",
             "F",
+            "G",
             "H",
             "I",
             "J",

@@ -97,7 +97,7 @@ namespace NordaVo
             switch (GARVENEXReceiveDevice.Command)
             {
                 case 0x08:
-                    TriggerOutReceive();
+                    this.Invoke(new MethodInvoker(TriggerOutReceive));
                     break;
 
                 case 0x10:
@@ -480,6 +480,7 @@ namespace NordaVo
                 // Because DisplayBlockOut takes an Object, the thread is built from a
                 // parameterized start. Start() with no argument passes null.
                 Thread _thread = new Thread(DisplayBlockOut);
+                _thread.IsBackground = true;
                 _thread.Start();
             }
                
@@ -524,22 +525,22 @@ namespace NordaVo
                 }
             }
 
-            // The groups are redrawn in order 1 to 8, with 10 ms after each one.
-            gpioBitSelectionXIO_1();
+            // The groups are redrawn in order 1 to 8 on the UI thread, with 10 ms after each one.
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_1));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_2();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_2));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_3();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_3));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_4();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_4));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_5();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_5));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_6();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_6));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_7();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_7));
             Thread.Sleep(10);
-            gpioBitSelectionXIO_8();
+            this.Invoke(new MethodInvoker(gpioBitSelectionXIO_8));
             Thread.Sleep(10);
 
         }
@@ -609,8 +610,7 @@ namespace NordaVo
                 btnGPIOXIO1_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO1_1.BackColor = Color.DodgerBlue;
             }
-            // Only the Text assignment goes through Invoke, once per button, so one group costs
-            // eight calls to the UI thread.
+            // DisplayBlockOut already runs this on the UI thread, so each Invoke runs at once.
             this.Invoke(new MethodInvoker(() =>
             {
                 btnGPIOXIO1_1.Text = StrXIO1_0;

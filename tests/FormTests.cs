@@ -204,6 +204,14 @@ namespace NordaVo.Tests
                 rig.Wire();
                 Assert.Equal("", rig.Wire(300));
 
+                // Switching to single mode stops a running read.
+                rig.Click("btnGPIOReadAll");
+                rig.Find<RadioButton>("rbGPIOSingleLoop").Checked = true;
+                Assert.Equal("Start", rig.Text("btnGPIOReadAll"));
+                rig.Wire();
+                rig.AssertWrites("btnGPIOReadAll", "04 00 80");
+
+                rig.Find<RadioButton>("rbGPIOInfiniteLoop").Checked = true;
                 rig.Click("btnGPIOReadAll");
                 rig.Click("btnCloseDevice");
                 Assert.Equal("", rig.Wire(300));

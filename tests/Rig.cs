@@ -26,6 +26,8 @@ namespace NordaVo.Tests
 
         public Rig(bool open = true)
         {
+            // As under a debugger: a control touched off the UI thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Directory.CreateDirectory(folder);
             Host = Path.Combine(folder, "host");
             string boardEnd = Path.Combine(folder, "board");
