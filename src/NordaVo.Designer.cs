@@ -656,7 +656,7 @@ namespace NordaVo
             this.btnLEDControl2.Text = "On";
             this.btnLEDControl2.UseCompatibleTextRendering = true;
             this.btnLEDControl2.UseVisualStyleBackColor = true;
-            this.btnLEDControl2.Click += new System.EventHandler(this.button1_Click);
+            this.btnLEDControl2.Click += new System.EventHandler(this.btnLEDControl2_Click);
             // 
             // lblLEDControl1
             // 

@@ -39,9 +39,9 @@ namespace NordaVo
                     case 7: Pin8 = gpioXIO4 & (1 << x); break;
                 }
             }
-            // temp starts empty, but both branches overwrite it, so the button never gets an empty
+            // arrow starts empty, but both branches overwrite it, so the button never gets an empty
             // label.
-            string temp = string.Empty;
+            string arrow = string.Empty;
             // Each test must compare against the same place value the mask produced: 1 here, then
             // 2, 4, 8, 16, 32, 64 and 128. Comparing a later pin with 1 would make it always show
             // low.
@@ -50,7 +50,7 @@ namespace NordaVo
                 // 8593 is U+2191, the Unicode upwards arrow, and 8595 is U+2193, the downwards
                 // arrow. Both lie in the Basic Multilingual Plane, so ConvertFromUtf32 returns
                 // each as a one-character string.
-                temp = char.ConvertFromUtf32(8593);
+                arrow = char.ConvertFromUtf32(8593);
                 // The text stays white in both states. Only the background changes: red for high
                 // and DodgerBlue for low.
                 btnGPIOXIO4_1.ForeColor = Color.FromArgb(255, 255, 255);
@@ -58,133 +58,133 @@ namespace NordaVo
             }
             else
             {
-                temp = char.ConvertFromUtf32(8595);
+                arrow = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_1.BackColor = Color.DodgerBlue;
             }
             
             // Invoke runs the assignment on the thread that owns the form's handle and waits until
-            // it finishes, so the lambda reads temp before the method moves on. Invoke throws
+            // it finishes, so the lambda reads arrow before the method moves on. Invoke throws
             // InvalidOperationException if the handle has not been created yet. Each port makes
             // eight of these blocking calls, one per button.
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_1.Text = temp));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_1.Text = arrow));
                       
-            string temp1 = string.Empty;
+            string arrow1 = string.Empty;
             // When bit 1 is set, Pin2 holds 2, so 2 is the only value that shows this pin as high.
             if (Pin2 == 2)
             {
-                temp1 = char.ConvertFromUtf32(8593);
+                arrow1 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_2.BackColor = Color.Red;
             }
             else
             {
-                temp1 = char.ConvertFromUtf32(8595);
+                arrow1 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_2.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_2.Text = temp1));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_2.Text = arrow1));
 
-            string temp2 = string.Empty;
+            string arrow2 = string.Empty;
             if (Pin3 == 4)
             {
-                temp2 = char.ConvertFromUtf32(8593);
+                arrow2 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_3.BackColor = Color.Red;
             }
             else
             {
-                temp2 = char.ConvertFromUtf32(8595);
+                arrow2 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_3.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_3.Text = temp2));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_3.Text = arrow2));
 
-            string temp3 = string.Empty;
+            string arrow3 = string.Empty;
             // Bit 3 masks to 8. With gpioXIO4 = 0x0C, pins 3 and 4 show high and the rest show
             // low.
             if (Pin4 == 8)
             {
-                temp3 = char.ConvertFromUtf32(8593);
+                arrow3 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_4.BackColor = Color.Red;
             }
             else
             {
-                temp3 = char.ConvertFromUtf32(8595);
+                arrow3 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_4.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_4.Text = temp3));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_4.Text = arrow3));
 
-            string temp4 = string.Empty;
+            string arrow4 = string.Empty;
             if (Pin5 == 16)
             {
-                temp4 = char.ConvertFromUtf32(8593);
+                arrow4 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_5.BackColor = Color.Red;
             }
             else
             {
-                temp4 = char.ConvertFromUtf32(8595);
+                arrow4 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_5.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_5.Text = temp4));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_5.Text = arrow4));
 
-            string temp5 = string.Empty;
+            string arrow5 = string.Empty;
             if (Pin6 == 32)
             {
-                temp5 = char.ConvertFromUtf32(8593);
+                arrow5 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_6.BackColor = Color.Red;
             }
             else
             {
-                temp5 = char.ConvertFromUtf32(8595);
+                arrow5 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_6.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_6.Text = temp5));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_6.Text = arrow5));
 
-            string temp6 = string.Empty;
+            string arrow6 = string.Empty;
             if (Pin7 == 64)
             {
-                temp6 = char.ConvertFromUtf32(8593);
+                arrow6 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_7.BackColor = Color.Red;
             }
             else
             {
-                temp6 = char.ConvertFromUtf32(8595);
+                arrow6 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_7.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_7.Text = temp6));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_7.Text = arrow6));
 
-            string temp7 = string.Empty;
+            string arrow7 = string.Empty;
             // Bit 7 masks to 128. With gpioXIO4 = 0xFF every pin shows high, and with 0x80 only
             // pin 8 does.
             if (Pin8 == 128)
             {
-                temp7 = char.ConvertFromUtf32(8593);
+                arrow7 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO4_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_8.BackColor = Color.Red;
             }
             else
             {
-                temp7 = char.ConvertFromUtf32(8595);
+                arrow7 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO4_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO4_8.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO4_8.Text = temp7));
+            Invoke((MethodInvoker)(() => btnGPIOXIO4_8.Text = arrow7));
         }
 
         /// <summary>
@@ -211,139 +211,139 @@ namespace NordaVo
                     case 7: Pin8 = gpioXIO5 & (1 << x); break;
                 }
             }
-            string temp = string.Empty;
+            string arrow = string.Empty;
             // Pin1 is the only pin whose high value is 1. Every later pin is compared against its
             // own place value.
             if (Pin1 == 1)
             {
-                temp = char.ConvertFromUtf32(8593);
+                arrow = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_1.BackColor = Color.Red;
             }
             else
             {
-                temp = char.ConvertFromUtf32(8595);
+                arrow = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_1.BackColor = Color.DodgerBlue;
             }
 
             // This call blocks until the text is set on the thread that owns the form's handle,
             // and it needs that handle to exist.
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_1.Text = temp));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_1.Text = arrow));
 
-            string temp1 = string.Empty;
+            string arrow1 = string.Empty;
             // Compare against the bit's place value, which is 2 for pin 2, not 1.
             if (Pin2 == 2)
             {
-                temp1 = char.ConvertFromUtf32(8593);
+                arrow1 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_2.BackColor = Color.Red;
             }
             else
             {
-                temp1 = char.ConvertFromUtf32(8595);
+                arrow1 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_2.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_2.Text = temp1));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_2.Text = arrow1));
 
-            string temp2 = string.Empty;
+            string arrow2 = string.Empty;
             if (Pin3 == 4)
             {
-                temp2 = char.ConvertFromUtf32(8593);
+                arrow2 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_3.BackColor = Color.Red;
             }
             else
             {
-                temp2 = char.ConvertFromUtf32(8595);
+                arrow2 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_3.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_3.Text = temp2));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_3.Text = arrow2));
 
-            string temp3 = string.Empty;
+            string arrow3 = string.Empty;
             if (Pin4 == 8)
             {
-                temp3 = char.ConvertFromUtf32(8593);
+                arrow3 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_4.BackColor = Color.Red;
             }
             else
             {
-                temp3 = char.ConvertFromUtf32(8595);
+                arrow3 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_4.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_4.Text = temp3));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_4.Text = arrow3));
 
-            string temp4 = string.Empty;
+            string arrow4 = string.Empty;
             if (Pin5 == 16)
             {
-                temp4 = char.ConvertFromUtf32(8593);
+                arrow4 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_5.BackColor = Color.Red;
             }
             else
             {
-                temp4 = char.ConvertFromUtf32(8595);
+                arrow4 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_5.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_5.Text = temp4));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_5.Text = arrow4));
 
-            string temp5 = string.Empty;
+            string arrow5 = string.Empty;
             if (Pin6 == 32)
             {
-                temp5 = char.ConvertFromUtf32(8593);
+                arrow5 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_6.BackColor = Color.Red;
             }
             else
             {
-                temp5 = char.ConvertFromUtf32(8595);
+                arrow5 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_6.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_6.Text = temp5));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_6.Text = arrow5));
 
-            string temp6 = string.Empty;
+            string arrow6 = string.Empty;
             if (Pin7 == 64)
             {
-                temp6 = char.ConvertFromUtf32(8593);
+                arrow6 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_7.BackColor = Color.Red;
             }
             else
             {
-                temp6 = char.ConvertFromUtf32(8595);
+                arrow6 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_7.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_7.Text = temp6));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_7.Text = arrow6));
 
-            string temp7 = string.Empty;
+            string arrow7 = string.Empty;
             // Bit 7 masks to 128. For example, gpioXIO5 = 0x81 shows pins 1 and 8 high.
             if (Pin8 == 128)
             {
-                temp7 = char.ConvertFromUtf32(8593);
+                arrow7 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO5_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_8.BackColor = Color.Red;
             }
             else
             {
-                temp7 = char.ConvertFromUtf32(8595);
+                arrow7 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO5_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO5_8.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO5_8.Text = temp7));
+            Invoke((MethodInvoker)(() => btnGPIOXIO5_8.Text = arrow7));
         }
 
         /// <summary>
@@ -370,137 +370,137 @@ namespace NordaVo
                     case 7: Pin8 = gpioXIO6 & (1 << x); break;
                 }
             }
-            string temp = string.Empty;
+            string arrow = string.Empty;
             if (Pin1 == 1)
             {
-                temp = char.ConvertFromUtf32(8593);
+                arrow = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_1.BackColor = Color.Red;
             }
             else
             {
-                temp = char.ConvertFromUtf32(8595);
+                arrow = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_1.BackColor = Color.DodgerBlue;
             }
             // This call blocks until the text is set on the thread that owns the form's handle,
             // and it needs that handle to exist.
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_1.Text = temp));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_1.Text = arrow));
 
-            string temp1 = string.Empty;
+            string arrow1 = string.Empty;
             // Pin2 is either 0 or 2, so it must be tested against 2.
             if (Pin2 == 2)
             {
-                temp1 = char.ConvertFromUtf32(8593);
+                arrow1 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_2.BackColor = Color.Red;
             }
             else
             {
-                temp1 = char.ConvertFromUtf32(8595);
+                arrow1 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_2.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_2.Text = temp1));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_2.Text = arrow1));
 
-            string temp2 = string.Empty;
+            string arrow2 = string.Empty;
             if (Pin3 == 4)
             {
-                temp2 = char.ConvertFromUtf32(8593);
+                arrow2 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_3.BackColor = Color.Red;
             }
             else
             {
-                temp2 = char.ConvertFromUtf32(8595);
+                arrow2 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_3.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_3.Text = temp2));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_3.Text = arrow2));
 
-            string temp3 = string.Empty;
+            string arrow3 = string.Empty;
             if (Pin4 == 8)
             {
-                temp3 = char.ConvertFromUtf32(8593);
+                arrow3 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_4.BackColor = Color.Red;
             }
             else
             {
-                temp3 = char.ConvertFromUtf32(8595);
+                arrow3 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_4.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_4.Text = temp3));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_4.Text = arrow3));
 
-            string temp4 = string.Empty;
+            string arrow4 = string.Empty;
             if (Pin5 == 16)
             {
-                temp4 = char.ConvertFromUtf32(8593);
+                arrow4 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_5.BackColor = Color.Red;
             }
             else
             {
-                temp4 = char.ConvertFromUtf32(8595);
+                arrow4 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_5.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_5.Text = temp4));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_5.Text = arrow4));
 
-            string temp5 = string.Empty;
+            string arrow5 = string.Empty;
             if (Pin6 == 32)
             {
-                temp5 = char.ConvertFromUtf32(8593);
+                arrow5 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_6.BackColor = Color.Red;
             }
             else
             {
-                temp5 = char.ConvertFromUtf32(8595);
+                arrow5 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_6.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_6.Text = temp5));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_6.Text = arrow5));
 
-            string temp6 = string.Empty;
+            string arrow6 = string.Empty;
             if (Pin7 == 64)
             {
-                temp6 = char.ConvertFromUtf32(8593);
+                arrow6 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_7.BackColor = Color.Red;
             }
             else
             {
-                temp6 = char.ConvertFromUtf32(8595);
+                arrow6 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_7.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_7.Text = temp6));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_7.Text = arrow6));
 
-            string temp7 = string.Empty;
+            string arrow7 = string.Empty;
             // Bit 7 masks to 128. For example, gpioXIO6 = 0x7F shows pins 1 to 7 high and pin 8
             // low.
             if (Pin8 == 128)
             {
-                temp7 = char.ConvertFromUtf32(8593);
+                arrow7 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO6_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_8.BackColor = Color.Red;
             }
             else
             {
-                temp7 = char.ConvertFromUtf32(8595);
+                arrow7 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO6_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO6_8.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO6_8.Text = temp7));
+            Invoke((MethodInvoker)(() => btnGPIOXIO6_8.Text = arrow7));
         }
 
         /// <summary>
@@ -528,136 +528,136 @@ namespace NordaVo
                     case 7: Pin8 = gpioXIO7 & (1 << x); break;
                 }
             }
-            string temp = string.Empty;
+            string arrow = string.Empty;
             if (Pin1 == 1)
             {
-                temp = char.ConvertFromUtf32(8593);
+                arrow = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_1.BackColor = Color.Red;
             }
             else
             {
-                temp = char.ConvertFromUtf32(8595);
+                arrow = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_1.BackColor = Color.DodgerBlue;
             }
             // This call blocks until the text is set on the thread that owns the form's handle,
             // and it needs that handle to exist.
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_1.Text = temp));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_1.Text = arrow));
 
-            string temp1 = string.Empty;
+            string arrow1 = string.Empty;
             // Pin2 is either 0 or 2, so it must be tested against 2.
             if (Pin2 == 2)
             {
-                temp1 = char.ConvertFromUtf32(8593);
+                arrow1 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_2.BackColor = Color.Red;
             }
             else
             {
-                temp1 = char.ConvertFromUtf32(8595);
+                arrow1 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_2.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_2.Text = temp1));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_2.Text = arrow1));
 
-            string temp2 = string.Empty;
+            string arrow2 = string.Empty;
             if (Pin3 == 4)
             {
-                temp2 = char.ConvertFromUtf32(8593);
+                arrow2 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_3.BackColor = Color.Red;
             }
             else
             {
-                temp2 = char.ConvertFromUtf32(8595);
+                arrow2 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_3.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_3.Text = temp2));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_3.Text = arrow2));
 
-            string temp3 = string.Empty;
+            string arrow3 = string.Empty;
             if (Pin4 == 8)
             {
-                temp3 = char.ConvertFromUtf32(8593);
+                arrow3 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_4.BackColor = Color.Red;
             }
             else
             {
-                temp3 = char.ConvertFromUtf32(8595);
+                arrow3 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_4.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_4.Text = temp3));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_4.Text = arrow3));
 
-            string temp4 = string.Empty;
+            string arrow4 = string.Empty;
             if (Pin5 == 16)
             {
-                temp4 = char.ConvertFromUtf32(8593);
+                arrow4 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_5.BackColor = Color.Red;
             }
             else
             {
-                temp4 = char.ConvertFromUtf32(8595);
+                arrow4 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_5.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_5.Text = temp4));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_5.Text = arrow4));
 
-            string temp5 = string.Empty;
+            string arrow5 = string.Empty;
             if (Pin6 == 32)
             {
-                temp5 = char.ConvertFromUtf32(8593);
+                arrow5 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_6.BackColor = Color.Red;
             }
             else
             {
-                temp5 = char.ConvertFromUtf32(8595);
+                arrow5 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_6.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_6.Text = temp5));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_6.Text = arrow5));
 
-            string temp6 = string.Empty;
+            string arrow6 = string.Empty;
             if (Pin7 == 64)
             {
-                temp6 = char.ConvertFromUtf32(8593);
+                arrow6 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_7.BackColor = Color.Red;
             }
             else
             {
-                temp6 = char.ConvertFromUtf32(8595);
+                arrow6 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_7.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_7.Text = temp6));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_7.Text = arrow6));
 
-            string temp7 = string.Empty;
+            string arrow7 = string.Empty;
             // Bit 7 masks to 128. For example, gpioXIO7 = 0xAA shows pins 2, 4, 6 and 8 high.
             if (Pin8 == 128)
             {
-                temp7 = char.ConvertFromUtf32(8593);
+                arrow7 = char.ConvertFromUtf32(8593);
                 btnGPIOXIO7_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_8.BackColor = Color.Red;
             }
             else
             {
-                temp7 = char.ConvertFromUtf32(8595);
+                arrow7 = char.ConvertFromUtf32(8595);
                 btnGPIOXIO7_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO7_8.BackColor = Color.DodgerBlue;
             }
 
-            Invoke((MethodInvoker)(() => btnGPIOXIO7_8.Text = temp7));
+            Invoke((MethodInvoker)(() => btnGPIOXIO7_8.Text = arrow7));
         }
         #endregion
     }

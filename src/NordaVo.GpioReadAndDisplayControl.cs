@@ -75,19 +75,19 @@ namespace NordaVo
                 }
             }
 
-            string test = string.Empty;
+            string arrow = string.Empty;
             // Each test compares against that pin's own bit weight (1, 2, 4 … 128), because the
             // values are never shifted down. Anything else shows as low.
             if (XIO_0 == 1)
             {
                 // A set bit shows the up arrow on red. A clear bit shows the down arrow on blue.
-                test = Char.ConvertFromUtf32(8593);
+                arrow = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_1.BackColor = Color.Red;
             }
             else
             {
-                test = Char.ConvertFromUtf32(8595);
+                arrow = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_1.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_1.BackColor = Color.DodgerBlue;
             }
@@ -95,133 +95,133 @@ namespace NordaVo
             // until it has run. DisplayBlockOut calls this method on that thread, colours and all.
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_1.Text = test;
+                btnGPIOXIO8_1.Text = arrow;
             }));
 
-            string test1 = string.Empty;
+            string arrow1 = string.Empty;
             if (XIO_1 == 2)
             {
-                test1 = Char.ConvertFromUtf32(8593);
+                arrow1 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_2.BackColor = Color.Red;
             }
             else
             {
-                test1 = Char.ConvertFromUtf32(8595);
+                arrow1 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_2.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_2.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_2.Text = test1;
+                btnGPIOXIO8_2.Text = arrow1;
             }));
 
-            string test2 = string.Empty;
+            string arrow2 = string.Empty;
             if (XIO_2 == 4)
             {
-                test2 = Char.ConvertFromUtf32(8593);
+                arrow2 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_3.BackColor = Color.Red;
             }
             else
             {
-                test2 = Char.ConvertFromUtf32(8595);
+                arrow2 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_3.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_3.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_3.Text = test2;
+                btnGPIOXIO8_3.Text = arrow2;
             }));
 
-            string test3 = string.Empty;
+            string arrow3 = string.Empty;
             if (XIO_3 == 8)
             {
-                test3 = Char.ConvertFromUtf32(8593);
+                arrow3 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_4.BackColor = Color.Red;
             }
             else
             {
-                test3 = Char.ConvertFromUtf32(8595);
+                arrow3 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_4.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_4.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_4.Text = test3;
+                btnGPIOXIO8_4.Text = arrow3;
             }));
 
-            string test4 = string.Empty;
+            string arrow4 = string.Empty;
             if (XIO_4 == 16)
             {
-                test4 = Char.ConvertFromUtf32(8593);
+                arrow4 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_5.BackColor = Color.Red;
             }
             else
             {
-                test4 = Char.ConvertFromUtf32(8595);
+                arrow4 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_5.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_5.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_5.Text = test4;
+                btnGPIOXIO8_5.Text = arrow4;
             }));
 
-            string test5 = string.Empty;
+            string arrow5 = string.Empty;
             if (XIO_5 == 32)
             {
-                test5 = Char.ConvertFromUtf32(8593);
+                arrow5 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_6.BackColor = Color.Red;
             }
             else
             {
-                test5 = Char.ConvertFromUtf32(8595);
+                arrow5 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_6.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_6.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_6.Text = test5;
+                btnGPIOXIO8_6.Text = arrow5;
             }));
 
-            string test6 = string.Empty;
+            string arrow6 = string.Empty;
             if (XIO_6 == 64)
             {
-                test6 = Char.ConvertFromUtf32(8593);
+                arrow6 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_7.BackColor = Color.Red;
             }
             else
             {
-                test6 = Char.ConvertFromUtf32(8595);
+                arrow6 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_7.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_7.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_7.Text = test6;
+                btnGPIOXIO8_7.Text = arrow6;
             }));
 
-            string test7 = string.Empty;
+            string arrow7 = string.Empty;
             if (XIO_7 == 128)
             {
-                test7 = Char.ConvertFromUtf32(8593);
+                arrow7 = Char.ConvertFromUtf32(8593);
                 btnGPIOXIO8_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_8.BackColor = Color.Red;
             }
             else
             {
-                test7 = Char.ConvertFromUtf32(8595);
+                arrow7 = Char.ConvertFromUtf32(8595);
                 btnGPIOXIO8_8.ForeColor = Color.FromArgb(255, 255, 255);
                 btnGPIOXIO8_8.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
             {
-                btnGPIOXIO8_8.Text = test7;
+                btnGPIOXIO8_8.Text = arrow7;
             }));
         }
 

@@ -186,7 +186,7 @@ namespace NordaVo
             lLabelSwitch2.Text = "";
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnLEDControl2_Click(object sender, EventArgs e)
         {
 
         }
