@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace NordaVo

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using System.Diagnostics;
 
 namespace NordaVo
 {
@@ -158,7 +157,7 @@ namespace NordaVo
             string WriteRcvChar = "";
 
             // The payload is shown as a decimal number, so a received 0x41 appears as 65.
-            WriteRcvChar = String.Format("{0}", (Int32)GARVENEXReceiveDevice.Payload);
+            WriteRcvChar = String.Format("{0}", GARVENEXReceiveDevice.Payload);
             // The text box is appended only through Invoke, so the append runs on the thread that
             // owns the control.
             this.Invoke(new MethodInvoker(() =>
@@ -279,9 +278,8 @@ namespace NordaVo
             // Text that matches none of the cases, including an empty selection, sends 0. The
             // match is case-sensitive, so "B" or "D" also sends 0.
             byte LEDByte = 0;
-            String str = cmbLEDDisplay_1.Text;
            
-            switch(str)
+            switch(cmbLEDDisplay_1.Text)
             {
                 case "A":
                     LEDByte = 0xEE;
@@ -341,9 +339,8 @@ namespace NordaVo
             // This uses the same table as btnLEDDisplay_1_Click. Only the combo box and the
             // trigger bit differ.
             byte LEDByte = 0;
-            String str = cmbLEDDisplay_2.Text;
 
-            switch (str)
+            switch (cmbLEDDisplay_2.Text)
             {
                 case "A":
                     LEDByte = 0xEE;
@@ -403,9 +400,8 @@ namespace NordaVo
         {
             // This uses the same table as btnLEDDisplay_1_Click, read from cmbLEDDisplay_3.
             byte LEDByte = 0;
-            String str = cmbLEDDisplay_3.Text;
 
-            switch (str)
+            switch (cmbLEDDisplay_3.Text)
             {
                 case "A":
                     LEDByte = 0xEE;
