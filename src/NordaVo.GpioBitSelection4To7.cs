@@ -51,13 +51,13 @@ namespace NordaVo
                 arrow = char.ConvertFromUtf32(8593);
                 // The text stays white in both states. Only the background changes: red for high
                 // and DodgerBlue for low.
-                btnGPIOXIO4_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_1.ForeColor = Color.White;
                 btnGPIOXIO4_1.BackColor = Color.Red;
             }
             else
             {
                 arrow = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_1.ForeColor = Color.White;
                 btnGPIOXIO4_1.BackColor = Color.DodgerBlue;
             }
             
@@ -72,13 +72,13 @@ namespace NordaVo
             if (Pin2 == 2)
             {
                 arrow1 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_2.ForeColor = Color.White;
                 btnGPIOXIO4_2.BackColor = Color.Red;
             }
             else
             {
                 arrow1 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_2.ForeColor = Color.White;
                 btnGPIOXIO4_2.BackColor = Color.DodgerBlue;
             }
 
@@ -88,13 +88,13 @@ namespace NordaVo
             if (Pin3 == 4)
             {
                 arrow2 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_3.ForeColor = Color.White;
                 btnGPIOXIO4_3.BackColor = Color.Red;
             }
             else
             {
                 arrow2 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_3.ForeColor = Color.White;
                 btnGPIOXIO4_3.BackColor = Color.DodgerBlue;
             }
 
@@ -106,13 +106,13 @@ namespace NordaVo
             if (Pin4 == 8)
             {
                 arrow3 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_4.ForeColor = Color.White;
                 btnGPIOXIO4_4.BackColor = Color.Red;
             }
             else
             {
                 arrow3 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_4.ForeColor = Color.White;
                 btnGPIOXIO4_4.BackColor = Color.DodgerBlue;
             }
 
@@ -122,13 +122,13 @@ namespace NordaVo
             if (Pin5 == 16)
             {
                 arrow4 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_5.ForeColor = Color.White;
                 btnGPIOXIO4_5.BackColor = Color.Red;
             }
             else
             {
                 arrow4 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_5.ForeColor = Color.White;
                 btnGPIOXIO4_5.BackColor = Color.DodgerBlue;
             }
 
@@ -138,13 +138,13 @@ namespace NordaVo
             if (Pin6 == 32)
             {
                 arrow5 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_6.ForeColor = Color.White;
                 btnGPIOXIO4_6.BackColor = Color.Red;
             }
             else
             {
                 arrow5 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_6.ForeColor = Color.White;
                 btnGPIOXIO4_6.BackColor = Color.DodgerBlue;
             }
 
@@ -154,13 +154,13 @@ namespace NordaVo
             if (Pin7 == 64)
             {
                 arrow6 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_7.ForeColor = Color.White;
                 btnGPIOXIO4_7.BackColor = Color.Red;
             }
             else
             {
                 arrow6 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_7.ForeColor = Color.White;
                 btnGPIOXIO4_7.BackColor = Color.DodgerBlue;
             }
 
@@ -172,13 +172,13 @@ namespace NordaVo
             if (Pin8 == 128)
             {
                 arrow7 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO4_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_8.ForeColor = Color.White;
                 btnGPIOXIO4_8.BackColor = Color.Red;
             }
             else
             {
                 arrow7 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO4_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO4_8.ForeColor = Color.White;
                 btnGPIOXIO4_8.BackColor = Color.DodgerBlue;
             }
 
@@ -215,13 +215,13 @@ namespace NordaVo
             if (Pin1 == 1)
             {
                 arrow = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_1.ForeColor = Color.White;
                 btnGPIOXIO5_1.BackColor = Color.Red;
             }
             else
             {
                 arrow = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_1.ForeColor = Color.White;
                 btnGPIOXIO5_1.BackColor = Color.DodgerBlue;
             }
 
@@ -234,13 +234,13 @@ namespace NordaVo
             if (Pin2 == 2)
             {
                 arrow1 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_2.ForeColor = Color.White;
                 btnGPIOXIO5_2.BackColor = Color.Red;
             }
             else
             {
                 arrow1 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_2.ForeColor = Color.White;
                 btnGPIOXIO5_2.BackColor = Color.DodgerBlue;
             }
 
@@ -250,13 +250,13 @@ namespace NordaVo
             if (Pin3 == 4)
             {
                 arrow2 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_3.ForeColor = Color.White;
                 btnGPIOXIO5_3.BackColor = Color.Red;
             }
             else
             {
                 arrow2 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_3.ForeColor = Color.White;
                 btnGPIOXIO5_3.BackColor = Color.DodgerBlue;
             }
 
@@ -266,13 +266,13 @@ namespace NordaVo
             if (Pin4 == 8)
             {
                 arrow3 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_4.ForeColor = Color.White;
                 btnGPIOXIO5_4.BackColor = Color.Red;
             }
             else
             {
                 arrow3 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_4.ForeColor = Color.White;
                 btnGPIOXIO5_4.BackColor = Color.DodgerBlue;
             }
 
@@ -282,13 +282,13 @@ namespace NordaVo
             if (Pin5 == 16)
             {
                 arrow4 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_5.ForeColor = Color.White;
                 btnGPIOXIO5_5.BackColor = Color.Red;
             }
             else
             {
                 arrow4 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_5.ForeColor = Color.White;
                 btnGPIOXIO5_5.BackColor = Color.DodgerBlue;
             }
 
@@ -298,13 +298,13 @@ namespace NordaVo
             if (Pin6 == 32)
             {
                 arrow5 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_6.ForeColor = Color.White;
                 btnGPIOXIO5_6.BackColor = Color.Red;
             }
             else
             {
                 arrow5 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_6.ForeColor = Color.White;
                 btnGPIOXIO5_6.BackColor = Color.DodgerBlue;
             }
 
@@ -314,13 +314,13 @@ namespace NordaVo
             if (Pin7 == 64)
             {
                 arrow6 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_7.ForeColor = Color.White;
                 btnGPIOXIO5_7.BackColor = Color.Red;
             }
             else
             {
                 arrow6 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_7.ForeColor = Color.White;
                 btnGPIOXIO5_7.BackColor = Color.DodgerBlue;
             }
 
@@ -331,13 +331,13 @@ namespace NordaVo
             if (Pin8 == 128)
             {
                 arrow7 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO5_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_8.ForeColor = Color.White;
                 btnGPIOXIO5_8.BackColor = Color.Red;
             }
             else
             {
                 arrow7 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO5_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO5_8.ForeColor = Color.White;
                 btnGPIOXIO5_8.BackColor = Color.DodgerBlue;
             }
 
@@ -372,13 +372,13 @@ namespace NordaVo
             if (Pin1 == 1)
             {
                 arrow = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_1.ForeColor = Color.White;
                 btnGPIOXIO6_1.BackColor = Color.Red;
             }
             else
             {
                 arrow = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_1.ForeColor = Color.White;
                 btnGPIOXIO6_1.BackColor = Color.DodgerBlue;
             }
             // This call blocks until the text is set on the thread that owns the form's handle,
@@ -390,13 +390,13 @@ namespace NordaVo
             if (Pin2 == 2)
             {
                 arrow1 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_2.ForeColor = Color.White;
                 btnGPIOXIO6_2.BackColor = Color.Red;
             }
             else
             {
                 arrow1 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_2.ForeColor = Color.White;
                 btnGPIOXIO6_2.BackColor = Color.DodgerBlue;
             }
 
@@ -406,13 +406,13 @@ namespace NordaVo
             if (Pin3 == 4)
             {
                 arrow2 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_3.ForeColor = Color.White;
                 btnGPIOXIO6_3.BackColor = Color.Red;
             }
             else
             {
                 arrow2 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_3.ForeColor = Color.White;
                 btnGPIOXIO6_3.BackColor = Color.DodgerBlue;
             }
 
@@ -422,13 +422,13 @@ namespace NordaVo
             if (Pin4 == 8)
             {
                 arrow3 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_4.ForeColor = Color.White;
                 btnGPIOXIO6_4.BackColor = Color.Red;
             }
             else
             {
                 arrow3 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_4.ForeColor = Color.White;
                 btnGPIOXIO6_4.BackColor = Color.DodgerBlue;
             }
 
@@ -438,13 +438,13 @@ namespace NordaVo
             if (Pin5 == 16)
             {
                 arrow4 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_5.ForeColor = Color.White;
                 btnGPIOXIO6_5.BackColor = Color.Red;
             }
             else
             {
                 arrow4 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_5.ForeColor = Color.White;
                 btnGPIOXIO6_5.BackColor = Color.DodgerBlue;
             }
 
@@ -454,13 +454,13 @@ namespace NordaVo
             if (Pin6 == 32)
             {
                 arrow5 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_6.ForeColor = Color.White;
                 btnGPIOXIO6_6.BackColor = Color.Red;
             }
             else
             {
                 arrow5 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_6.ForeColor = Color.White;
                 btnGPIOXIO6_6.BackColor = Color.DodgerBlue;
             }
 
@@ -470,13 +470,13 @@ namespace NordaVo
             if (Pin7 == 64)
             {
                 arrow6 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_7.ForeColor = Color.White;
                 btnGPIOXIO6_7.BackColor = Color.Red;
             }
             else
             {
                 arrow6 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_7.ForeColor = Color.White;
                 btnGPIOXIO6_7.BackColor = Color.DodgerBlue;
             }
 
@@ -488,13 +488,13 @@ namespace NordaVo
             if (Pin8 == 128)
             {
                 arrow7 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO6_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_8.ForeColor = Color.White;
                 btnGPIOXIO6_8.BackColor = Color.Red;
             }
             else
             {
                 arrow7 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO6_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO6_8.ForeColor = Color.White;
                 btnGPIOXIO6_8.BackColor = Color.DodgerBlue;
             }
 
@@ -530,13 +530,13 @@ namespace NordaVo
             if (Pin1 == 1)
             {
                 arrow = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_1.ForeColor = Color.White;
                 btnGPIOXIO7_1.BackColor = Color.Red;
             }
             else
             {
                 arrow = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_1.ForeColor = Color.White;
                 btnGPIOXIO7_1.BackColor = Color.DodgerBlue;
             }
             // This call blocks until the text is set on the thread that owns the form's handle,
@@ -548,13 +548,13 @@ namespace NordaVo
             if (Pin2 == 2)
             {
                 arrow1 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_2.ForeColor = Color.White;
                 btnGPIOXIO7_2.BackColor = Color.Red;
             }
             else
             {
                 arrow1 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_2.ForeColor = Color.White;
                 btnGPIOXIO7_2.BackColor = Color.DodgerBlue;
             }
 
@@ -564,13 +564,13 @@ namespace NordaVo
             if (Pin3 == 4)
             {
                 arrow2 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_3.ForeColor = Color.White;
                 btnGPIOXIO7_3.BackColor = Color.Red;
             }
             else
             {
                 arrow2 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_3.ForeColor = Color.White;
                 btnGPIOXIO7_3.BackColor = Color.DodgerBlue;
             }
 
@@ -580,13 +580,13 @@ namespace NordaVo
             if (Pin4 == 8)
             {
                 arrow3 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_4.ForeColor = Color.White;
                 btnGPIOXIO7_4.BackColor = Color.Red;
             }
             else
             {
                 arrow3 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_4.ForeColor = Color.White;
                 btnGPIOXIO7_4.BackColor = Color.DodgerBlue;
             }
 
@@ -596,13 +596,13 @@ namespace NordaVo
             if (Pin5 == 16)
             {
                 arrow4 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_5.ForeColor = Color.White;
                 btnGPIOXIO7_5.BackColor = Color.Red;
             }
             else
             {
                 arrow4 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_5.ForeColor = Color.White;
                 btnGPIOXIO7_5.BackColor = Color.DodgerBlue;
             }
 
@@ -612,13 +612,13 @@ namespace NordaVo
             if (Pin6 == 32)
             {
                 arrow5 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_6.ForeColor = Color.White;
                 btnGPIOXIO7_6.BackColor = Color.Red;
             }
             else
             {
                 arrow5 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_6.ForeColor = Color.White;
                 btnGPIOXIO7_6.BackColor = Color.DodgerBlue;
             }
 
@@ -628,13 +628,13 @@ namespace NordaVo
             if (Pin7 == 64)
             {
                 arrow6 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_7.ForeColor = Color.White;
                 btnGPIOXIO7_7.BackColor = Color.Red;
             }
             else
             {
                 arrow6 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_7.ForeColor = Color.White;
                 btnGPIOXIO7_7.BackColor = Color.DodgerBlue;
             }
 
@@ -645,13 +645,13 @@ namespace NordaVo
             if (Pin8 == 128)
             {
                 arrow7 = char.ConvertFromUtf32(8593);
-                btnGPIOXIO7_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_8.ForeColor = Color.White;
                 btnGPIOXIO7_8.BackColor = Color.Red;
             }
             else
             {
                 arrow7 = char.ConvertFromUtf32(8595);
-                btnGPIOXIO7_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO7_8.ForeColor = Color.White;
                 btnGPIOXIO7_8.BackColor = Color.DodgerBlue;
             }
 

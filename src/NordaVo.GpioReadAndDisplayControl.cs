@@ -82,13 +82,13 @@ namespace NordaVo
             {
                 // A set bit shows the up arrow on red. A clear bit shows the down arrow on blue.
                 arrow = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_1.ForeColor = Color.White;
                 btnGPIOXIO8_1.BackColor = Color.Red;
             }
             else
             {
                 arrow = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_1.ForeColor = Color.White;
                 btnGPIOXIO8_1.BackColor = Color.DodgerBlue;
             }
             // Invoke runs the text update on the thread that owns the form's handle and blocks
@@ -102,13 +102,13 @@ namespace NordaVo
             if (XIO_1 == 2)
             {
                 arrow1 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_2.ForeColor = Color.White;
                 btnGPIOXIO8_2.BackColor = Color.Red;
             }
             else
             {
                 arrow1 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_2.ForeColor = Color.White;
                 btnGPIOXIO8_2.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
@@ -120,13 +120,13 @@ namespace NordaVo
             if (XIO_2 == 4)
             {
                 arrow2 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_3.ForeColor = Color.White;
                 btnGPIOXIO8_3.BackColor = Color.Red;
             }
             else
             {
                 arrow2 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_3.ForeColor = Color.White;
                 btnGPIOXIO8_3.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
@@ -138,13 +138,13 @@ namespace NordaVo
             if (XIO_3 == 8)
             {
                 arrow3 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_4.ForeColor = Color.White;
                 btnGPIOXIO8_4.BackColor = Color.Red;
             }
             else
             {
                 arrow3 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_4.ForeColor = Color.White;
                 btnGPIOXIO8_4.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
@@ -156,13 +156,13 @@ namespace NordaVo
             if (XIO_4 == 16)
             {
                 arrow4 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_5.ForeColor = Color.White;
                 btnGPIOXIO8_5.BackColor = Color.Red;
             }
             else
             {
                 arrow4 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_5.ForeColor = Color.White;
                 btnGPIOXIO8_5.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
@@ -174,13 +174,13 @@ namespace NordaVo
             if (XIO_5 == 32)
             {
                 arrow5 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_6.ForeColor = Color.White;
                 btnGPIOXIO8_6.BackColor = Color.Red;
             }
             else
             {
                 arrow5 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_6.ForeColor = Color.White;
                 btnGPIOXIO8_6.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
@@ -192,13 +192,13 @@ namespace NordaVo
             if (XIO_6 == 64)
             {
                 arrow6 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_7.ForeColor = Color.White;
                 btnGPIOXIO8_7.BackColor = Color.Red;
             }
             else
             {
                 arrow6 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_7.ForeColor = Color.White;
                 btnGPIOXIO8_7.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate
@@ -210,13 +210,13 @@ namespace NordaVo
             if (XIO_7 == 128)
             {
                 arrow7 = Char.ConvertFromUtf32(8593);
-                btnGPIOXIO8_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_8.ForeColor = Color.White;
                 btnGPIOXIO8_8.BackColor = Color.Red;
             }
             else
             {
                 arrow7 = Char.ConvertFromUtf32(8595);
-                btnGPIOXIO8_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO8_8.ForeColor = Color.White;
                 btnGPIOXIO8_8.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(delegate

@@ -597,13 +597,13 @@ namespace NordaVo
             if (bitXIO1_0 == 0x01)
             {
                 StrXIO1_0 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_1.ForeColor = Color.White;
                 btnGPIOXIO1_1.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_0 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_1.ForeColor = Color.White;
                 btnGPIOXIO1_1.BackColor = Color.DodgerBlue;
             }
             // DisplayBlockOut already runs this on the UI thread, so each Invoke runs at once.
@@ -615,13 +615,13 @@ namespace NordaVo
             if (bitXIO1_1 == 0x02)
             {
                 StrXIO1_1 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_2.ForeColor = Color.White;
                 btnGPIOXIO1_2.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_1 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_2.ForeColor = Color.White;
                 btnGPIOXIO1_2.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -632,13 +632,13 @@ namespace NordaVo
             if (bitXIO1_2 == 0x04)
             {
                 StrXIO1_2 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_3.ForeColor = Color.White;
                 btnGPIOXIO1_3.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_2 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_3.ForeColor = Color.White;
                 btnGPIOXIO1_3.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -649,13 +649,13 @@ namespace NordaVo
             if (bitXIO1_3 == 0x08)
             {
                 StrXIO1_3 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_4.ForeColor = Color.White;
                 btnGPIOXIO1_4.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_3 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_4.ForeColor = Color.White;
                 btnGPIOXIO1_4.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -666,13 +666,13 @@ namespace NordaVo
             if (bitXIO1_4 == 0x10)
             {
                 StrXIO1_4 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_5.ForeColor = Color.White;
                 btnGPIOXIO1_5.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_4 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_5.ForeColor = Color.White;
                 btnGPIOXIO1_5.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -683,13 +683,13 @@ namespace NordaVo
             if (bitXIO1_5 == 0x20)
             {
                 StrXIO1_5 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_6.ForeColor = Color.White;
                 btnGPIOXIO1_6.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_5 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_6.ForeColor = Color.White;
                 btnGPIOXIO1_6.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -700,13 +700,13 @@ namespace NordaVo
             if (bitXIO1_6 == 0x40)
             {
                 StrXIO1_6 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_7.ForeColor = Color.White;
                 btnGPIOXIO1_7.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_6 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_7.ForeColor = Color.White;
                 btnGPIOXIO1_7.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -717,13 +717,13 @@ namespace NordaVo
             if (bitXIO1_7 == 0x80)
             {
                 StrXIO1_7 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO1_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_8.ForeColor = Color.White;
                 btnGPIOXIO1_8.BackColor = Color.Red;
             }
             else
             {
                 StrXIO1_7 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO1_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO1_8.ForeColor = Color.White;
                 btnGPIOXIO1_8.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -786,13 +786,13 @@ namespace NordaVo
             if (bitXIO2_0 == 0x01)
             {
                 StrXIO2_0 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_1.ForeColor = Color.White;
                 btnGPIOXIO2_1.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_0 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_1.ForeColor = Color.White;
                 btnGPIOXIO2_1.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -803,13 +803,13 @@ namespace NordaVo
             if (bitXIO2_1 == 0x02)
             {
                 StrXIO2_1 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_2.ForeColor = Color.White;
                 btnGPIOXIO2_2.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_1 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_2.ForeColor = Color.White;
                 btnGPIOXIO2_2.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -820,13 +820,13 @@ namespace NordaVo
             if (bitXIO2_2 == 0x04)
             {
                 StrXIO2_2 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_3.ForeColor = Color.White;
                 btnGPIOXIO2_3.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_2 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_3.ForeColor = Color.White;
                 btnGPIOXIO2_3.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -837,13 +837,13 @@ namespace NordaVo
             if (bitXIO2_3 == 0x08)
             {
                 StrXIO2_3 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_4.ForeColor = Color.White;
                 btnGPIOXIO2_4.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_3 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_4.ForeColor = Color.White;
                 btnGPIOXIO2_4.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -854,13 +854,13 @@ namespace NordaVo
             if (bitXIO2_4 == 0x10)
             {
                 StrXIO2_4 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_5.ForeColor = Color.White;
                 btnGPIOXIO2_5.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_4 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_5.ForeColor = Color.White;
                 btnGPIOXIO2_5.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -871,13 +871,13 @@ namespace NordaVo
             if (bitXIO2_5 == 0x20)
             {
                 StrXIO2_5 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_6.ForeColor = Color.White;
                 btnGPIOXIO2_6.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_5 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_6.ForeColor = Color.White;
                 btnGPIOXIO2_6.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -888,13 +888,13 @@ namespace NordaVo
             if (bitXIO2_6 == 0x40)
             {
                 StrXIO2_6 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_7.ForeColor = Color.White;
                 btnGPIOXIO2_7.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_6 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_7.ForeColor = Color.White;
                 btnGPIOXIO2_7.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -905,13 +905,13 @@ namespace NordaVo
             if (bitXIO2_7 == 0x80)
             {
                 StrXIO2_7 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO2_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_8.ForeColor = Color.White;
                 btnGPIOXIO2_8.BackColor = Color.Red;
             }
             else
             {
                 StrXIO2_7 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO2_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO2_8.ForeColor = Color.White;
                 btnGPIOXIO2_8.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -973,13 +973,13 @@ namespace NordaVo
             if (bitXIO3_0 == 0x01)
             {
                 StrXIO3_0 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_1.ForeColor = Color.White;
                 btnGPIOXIO3_1.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_0 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_1.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_1.ForeColor = Color.White;
                 btnGPIOXIO3_1.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -990,13 +990,13 @@ namespace NordaVo
             if (bitXIO3_1 == 0x02)
             {
                 StrXIO3_1 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_2.ForeColor = Color.White;
                 btnGPIOXIO3_2.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_1 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_2.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_2.ForeColor = Color.White;
                 btnGPIOXIO3_2.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -1007,13 +1007,13 @@ namespace NordaVo
             if (bitXIO3_2 == 0x04)
             {
                 StrXIO3_2 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_3.ForeColor = Color.White;
                 btnGPIOXIO3_3.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_2 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_3.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_3.ForeColor = Color.White;
                 btnGPIOXIO3_3.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -1024,13 +1024,13 @@ namespace NordaVo
             if (bitXIO3_3 == 0x08)
             {
                 StrXIO3_3 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_4.ForeColor = Color.White;
                 btnGPIOXIO3_4.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_3 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_4.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_4.ForeColor = Color.White;
                 btnGPIOXIO3_4.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -1041,13 +1041,13 @@ namespace NordaVo
             if (bitXIO3_4 == 0x10)
             {
                 StrXIO3_4 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_5.ForeColor = Color.White;
                 btnGPIOXIO3_5.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_4 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_5.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_5.ForeColor = Color.White;
                 btnGPIOXIO3_5.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -1058,13 +1058,13 @@ namespace NordaVo
             if (bitXIO3_5 == 0x20)
             {
                 StrXIO3_5 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_6.ForeColor = Color.White;
                 btnGPIOXIO3_6.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_5 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_6.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_6.ForeColor = Color.White;
                 btnGPIOXIO3_6.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -1075,13 +1075,13 @@ namespace NordaVo
             if (bitXIO3_6 == 0x40)
             {
                 StrXIO3_6 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_7.ForeColor = Color.White;
                 btnGPIOXIO3_7.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_6 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_7.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_7.ForeColor = Color.White;
                 btnGPIOXIO3_7.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
@@ -1092,13 +1092,13 @@ namespace NordaVo
             if (bitXIO3_7 == 0x80)
             {
                 StrXIO3_7 = Char.ConvertFromUtf32(0x2191);
-                btnGPIOXIO3_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_8.ForeColor = Color.White;
                 btnGPIOXIO3_8.BackColor = Color.Red;
             }
             else
             {
                 StrXIO3_7 = Char.ConvertFromUtf32(0x2193);
-                btnGPIOXIO3_8.ForeColor = Color.FromArgb(255, 255, 255);
+                btnGPIOXIO3_8.ForeColor = Color.White;
                 btnGPIOXIO3_8.BackColor = Color.DodgerBlue;
             }
             this.Invoke(new MethodInvoker(() =>
